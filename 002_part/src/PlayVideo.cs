@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Video;
+
+
+public partial class PlayVideo : MonoBehaviour {
+    // Start is called before the first frame update
+    void Start() {
+        // If movie is not a MovieTexture, the image gets a null texture.
+        GetComponent<RawImage>().texture = movie as MovieTexture;
+        movie.Play();
+        movie.loop = true;
+    }
+
+    // Update is called once per frame
+    void Update() {
+    }
+}
