@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class CoughKey : MonoBehaviour {
+    public AudioSource sound;
+
     // Start is called before the first frame update
     void Start() {
     }

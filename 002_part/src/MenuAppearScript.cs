@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class MenuAppearScript : MonoBehaviour {
+    public GameObject menu;
+    bool isShowing;
+
     // Update is called once per frame
     void Update() {
         if (Input.GetKeyDown("m")) {

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class MenuToggle : MonoBehaviour {
+    Canvas CanvasObject;
+
     // Start is called before the first frame update
     void Start() {
         CanvasObject = GetComponent<Canvas>();

@@ -4,6 +4,8 @@ using UnityEngine.Video;
 
 
 public partial class PlayVideo : MonoBehaviour {
+    public MovieTexture movie;
+
     // Start is called before the first frame update
     void Start() {
         // If movie is not a MovieTexture, the image gets a null texture.
