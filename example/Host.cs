@@ -48,7 +48,7 @@ public class Host {
                 noteTimer.MoveNext();
             }
         } else {
-            Input.keys = line.ToLower();
+            Input.keys = line;
         }
         scene.SendMessage("Update");
         MovieTexture movie = scene.GetComponent<PlayVideo>().movie;
