@@ -17,13 +17,11 @@ public class Toggle : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool visibleState;
-		visibleState = true;
 		// GetKeyDown fires once per press, so holding E toggles only once.
 		if (Input.GetKeyDown("e"))
 		{
 			// isVisible starts true, so the first press hides.
-			if (isVisible == visibleState)
+			if (isVisible)
 			{
 				ToggleVisibility(false);
 				isVisible = false;
@@ -38,8 +36,6 @@ public class Toggle : MonoBehaviour
 	
 	public virtual void ToggleVisibility(bool toggle)
 	{
-		bool showState;
-		showState = true;
 		Renderer[] renderers;
 		// Fetched per toggle so later children count; inactive children are skipped.
 		renderers = gameObject.GetComponentsInChildren<Renderer>();
@@ -47,7 +43,7 @@ public class Toggle : MonoBehaviour
 		for (int i = 0, len = renderers.Length; i < len; i++)
 		{
 			renderer = renderers[i];
-			if (toggle == showState)
+			if (toggle)
 			{
 				renderer.enabled = true;
 			}
