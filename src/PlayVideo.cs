@@ -8,8 +8,7 @@ public partial class PlayVideo : MonoBehaviour {
 
     // Start is called before the first frame update
     void Start() {
-        // If movie is not a MovieTexture, the image gets a null texture.
-        GetComponent<RawImage>().texture = movie as MovieTexture;
+        GetComponent<RawImage>().texture = movie;
         movie.Play();
         movie.loop = true;
     }
